@@ -2885,6 +2885,7 @@ internal class ShaftToleranceForm : System.Windows.Forms.Form
         this.pictureBox1.Size = new System.Drawing.Size(600, 330);
         this.pictureBox1.TabIndex = 7;
         this.pictureBox1.TabStop = false;
+        this.pictureBox1.WaitOnLoad = true;
         // tabPage2
         this.tabPage2.Controls.Add(this.xyz2gm2);
         this.tabPage2.Controls.Add(this.xyz2gmax2);
@@ -3084,6 +3085,7 @@ internal class ShaftToleranceForm : System.Windows.Forms.Form
         this.pictureBox2.Size = new System.Drawing.Size(600, 330);
         this.pictureBox2.TabIndex = 51;
         this.pictureBox2.TabStop = false;
+        this.pictureBox2.WaitOnLoad = true;
         // ShaftToleranceForm
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace Md.Plugin
 {
     /// <summary>
-    /// 启动: 参数选择工具 (shaft 轴伸公差)
+    /// 启动: 参数选择工具 (shaft 轴伸公差, seal 密封圈公差)
     /// </summary>
     internal static class Program
     {
@@ -15,6 +15,10 @@ namespace Md.Plugin
             if (tool == "shaft")
             {
                 Application.Run(new ShaftToleranceForm());
+            }
+            else if (tool == "seal")
+            {
+                Application.Run(new Interop.Office.Core.mifengquan());
             }
         }
     }

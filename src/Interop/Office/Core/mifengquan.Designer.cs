@@ -4,6 +4,39 @@ namespace Interop.Office.Core
 {
 	internal partial class mifengquan : System.Windows.Forms.Form
 	{
+		/// <summary>
+		/// 窗体加载: 选第一种密封件
+		/// </summary>
+		private void mifengquan_Load(object sender, System.EventArgs e)
+		{
+			// 这四个空标签宽度为 0; Mono 下可见的零宽控件会打乱层次, 使数值标签落到图片之下
+			qgqhls.Visible = dxgzh2x2.Visible = label1x2.Visible = wfcsm3s.Visible = false;
+			leixing.Text = "O型橡胶密封圈";
+		}
+
+		/// <summary>
+		/// 密封件变化: 列出其分类, 选第一个
+		/// </summary>
+		private void comboBox1_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			fenlei.Items.Clear();
+			if (leixing.Text == "O型橡胶密封圈")
+				fenlei.Items.AddRange(new object[] { "机械密封用", "液压、气动用" });
+			else if (leixing.Text == "Z形橡胶油封")
+				fenlei.Items.AddRange(new object[] { "Z形橡胶油封" });
+			else if (leixing.Text == "单向密封橡胶密封圈")
+				fenlei.Items.AddRange(new object[] { "活塞杆用长型V形圈", "活塞杆用短型Y形圈", "活塞杆用中型Y形圈", "活塞用长型V形圈", "活塞用短型Y形圈", "活塞用中型Y形圈" });
+			else if (leixing.Text == "Yx型密封圈")
+				fenlei.Items.AddRange(new object[] { "孔用Yx形密封圈", "轴用Yx形密封圈" });
+			else if (leixing.Text == "双向密封橡胶密封圈")
+				fenlei.Items.AddRange(new object[] { "双向密封橡胶密封圈" });
+			else if (leixing.Text == "往复运动用橡胶防尘密封圈")
+				fenlei.Items.AddRange(new object[] { "A型防尘圈", "B型防尘圈", "C型防尘圈" });
+			else if (leixing.Text == "气缸用密封圈")
+				fenlei.Items.AddRange(new object[] { "气缸活塞杆密封用QY型密封圈", "气缸活塞杆用J型防尘圈", "气缸活塞密封用QY型密封圈", "气缸用QH型外露骨架橡胶缓冲密封圈" });
+			if (fenlei.Items.Count > 0) fenlei.SelectedIndex = 0;
+		}
+
 		private void  fenlei_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
             string sql1;

@@ -7,6 +7,44 @@ namespace Interop.Office.Core
 {
     partial class mifengquan : System.Windows.Forms.Form
     {
+        private DBMethod database = null;
+        /// <summary>
+        /// 当前分类的表名 (Tolerance_ 之后的部分)
+        /// </summary>
+        private string SealTypeName;
+        /// <summary>
+        /// 当前分类的直径列
+        /// </summary>
+        private string DimensionColumn;
+        /// <summary>
+        /// 报表中的内径d
+        /// </summary>
+        private string DiameterCode;
+        /// <summary>
+        /// 报表中的外径D
+        /// </summary>
+        private string DiameterMarkCode;
+
+        internal mifengquan()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 数据库: 第一次读取时创建
+        /// </summary>
+        private DBMethod Database
+        {
+            get
+            {
+                if (database == null)
+                {
+                    database = AllData.getDBMethod(dbnames.RENLADOR);
+                }
+                return database;
+            }
+        }
+
         /// <summary>
         /// Runs on every keystroke in neijing, so each partial value typed on the way to the full
         /// diameter triggers a lookup. If there is no match, the fields keep whatever an earlier,
@@ -71,7 +109,7 @@ namespace Interop.Office.Core
                     DustRingBDiameterMark.Text = "=" + dt.Rows[0]["dm"].ToString();
                     DustRingBDiameterMarkSymbol.Text = dt.Rows[0]["dmx"].ToString();
                     DustRingBDiameterMarkValue.Text = "0";
-                    DustRingBLengthMark2.Text = "=" + dt.Rows[0]["d1"].ToString();
+                    DustRingBLengthMark2.Text = "=" + dt.Rows[0]["lm2"].ToString();
                     DustRingBLengthMark2Symbol.Text = dt.Rows[0]["lm2x"].ToString();
                     DustRingBLengthMark2Value.Text = "0";
                     DustRingBDiameter1.Text = "=" + dt.Rows[0]["d1"].ToString();

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace Md.Plugin
 {
     /// <summary>
-    /// 启动: 参数选择工具 (shaft 轴伸公差, seal 密封圈公差)
+    /// 启动: 参数选择工具 (shaft 轴伸公差, seal 密封圈公差, structure 结构要素)
     /// </summary>
     internal static class Program
     {
@@ -19,6 +19,10 @@ namespace Md.Plugin
             else if (tool == "seal")
             {
                 Application.Run(new Interop.Office.Core.mifengquan());
+            }
+            else if (tool == "structure")
+            {
+                Application.Run(new StructureElementsForm());
             }
         }
     }

@@ -722,4 +722,246 @@ partial class StructureElementsForm : Form
             gh2htt.Text = "=" + h2.ToString();
         }
     }
+    /// <summary>
+    /// Fills the T-slot fields for the slot width a picked in ct. Only the first matching row is
+    /// used, and with no match the fields are left as they were.
+    /// </summary>
+    void ct_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        string str = "select * from [Tolerance_T形槽] where [a]=@p0";//动态传值
+        DataTable dt = Database.DBTable(str, ct.Text);
+        if (dt != null && dt.Rows.Count > 0)
+        {
+            g1ttt.Text = "=" + dt.Rows[0]["g1"].ToString();
+            f1ttt.Text = "=" + dt.Rows[0]["f1"].ToString();
+            b1ttt.Text = "=" + dt.Rows[0]["b1"].ToString();
+            b1sttt.Text = dt.Rows[0]["b1s"].ToString();
+            b1xttt.Text = dt.Rows[0]["b1x"].ToString();
+            a1ttt.Text = "=" + dt.Rows[0]["a1"].ToString();
+            e1ttt.Text = "=" + dt.Rows[0]["e1"].ToString();
+            c1ttt.Text = "=" + dt.Rows[0]["c1"].ToString();
+            h1ttt.Text = "=" + dt.Rows[0]["h1"].ToString();
+            c1sttt.Text = dt.Rows[0]["c1s"].ToString();
+            c1xttt.Text = dt.Rows[0]["c1x"].ToString();
+            k1ttt.Text = "=" + dt.Rows[0]["k1"].ToString();
+            s1ttt.Text = "=" + dt.Rows[0]["s1"].ToString();
+            d1ttt.Text = "=" + dt.Rows[0]["d1"].ToString();
+            b2tt1t.Text = "=" + dt.Rows[0]["b21"].ToString();
+            b2tt2t.Text = "=" + dt.Rows[0]["b22"].ToString();
+            b2tt1xt.Text = dt.Rows[0]["b21x"].ToString();
+            b2tt2xt.Text = dt.Rows[0]["b22x"].ToString();
+            a2ttt.Text = "=" + dt.Rows[0]["a2"].ToString();
+            a2sttt.Text = dt.Rows[0]["a2s"].ToString();
+            a2xttt.Text = dt.Rows[0]["a2x"].ToString();
+            h2ttt.Text = "=" + dt.Rows[0]["h2"].ToString();
+            h2xttt.Text = dt.Rows[0]["h2x"].ToString();
+            h12ttt.Text = "=" + dt.Rows[0]["h12"].ToString();
+            h12xttt.Text = dt.Rows[0]["h12x"].ToString();
+            d2ttt.Text = "=" + dt.Rows[0]["d2"].ToString();
+            f2ttt.Text = "=" + dt.Rows[0]["f2"].ToString();
+            r2ttt.Text = "=" + dt.Rows[0]["r2"].ToString();
+            k3ttt.Text = "=" + dt.Rows[0]["k3"].ToString();
+            a3ttt.Text = "=" + dt.Rows[0]["a3"].ToString();
+            e3ttt.Text = "=" + dt.Rows[0]["e3"].ToString();
+            a4ttt.Text = "=" + dt.Rows[0]["a4"].ToString();
+            p14ttt.Text = "=" + dt.Rows[0]["p14"].ToString();
+            px4tt.Text = "=" + dt.Rows[0]["px4"].ToString();
+        }
+    }
+    /// <summary>
+    /// Fills the dovetail slot fields for the width A picked in ywt. Only the first matching row is
+    /// used, and with no match the fields are left as they were.
+    /// </summary>
+    void ywt_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        string str = "select * from [Tolerance_燕尾槽] where [A]=@p0";//动态传值
+        DataTable dt = Database.DBTable(str, ywt.Text);
+        if (dt != null && dt.Rows.Count > 0)
+        {
+            yatt.Text = "=" + dt.Rows[0]["ya"].ToString();
+            yastt.Text = dt.Rows[0]["yas"].ToString();
+            yaxtt.Text = dt.Rows[0]["yax"].ToString();
+            ya2tt.Text = "=" + dt.Rows[0]["ya2"].ToString();
+            ya2stt.Text = dt.Rows[0]["ya2s"].ToString();
+            ya2xtt.Text = dt.Rows[0]["ya2x"].ToString();
+            yhtt.Text = "=" + dt.Rows[0]["yh"].ToString();
+            yh2tt.Text = "=" + dt.Rows[0]["yh2"].ToString();
+            yctt.Text = "=" + dt.Rows[0]["yc"].ToString();
+            yc2tt.Text = "=" + dt.Rows[0]["yc2"].ToString();
+            ycstt.Text = dt.Rows[0]["ycs"].ToString();
+            ycxtt.Text = dt.Rows[0]["ycx"].ToString();
+            yc2stt.Text = dt.Rows[0]["yc2s"].ToString();
+            yc2xtt.Text = dt.Rows[0]["yc2x"].ToString();
+            yett.Text = "=" + dt.Rows[0]["ye"].ToString();
+            ye2tt.Text = "=" + dt.Rows[0]["ye2"].ToString();
+            yftt.Text = "=" + dt.Rows[0]["yf"].ToString();
+            yf2tt.Text = "=" + dt.Rows[0]["yf2"].ToString();
+            ybtt.Text = "=" + dt.Rows[0]["yb"].ToString();
+            yb2tt.Text = "=" + dt.Rows[0]["yb2"].ToString();
+        }
+    }
+    /// <summary>
+    /// Fills the wrench clearance fields for the thread diameter picked in lwt. Only the first matching row is
+    /// used, and with no match the fields are left as they were.
+    /// </summary>
+    void lwt_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        string str = "select * from [Tolerance_扳手空间] where [d]=@p0";//动态传值
+        DataTable dt = Database.DBTable(str, lwt.Text);
+        if (dt != null && dt.Rows.Count > 0)
+        {
+            bs1tt.Text = "=" + dt.Rows[0]["bs1"].ToString();
+            ba11tt.Text = "=" + dt.Rows[0]["ba11"].ToString();
+            ba12tt.Text = "=" + dt.Rows[0]["ba12"].ToString();
+            be1tt.Text = "=" + dt.Rows[0]["be1"].ToString();
+            ba21tt.Text = "=" + dt.Rows[0]["ba21"].ToString();
+            ba22tt.Text = "=" + dt.Rows[0]["ba22"].ToString();
+            bs2tt.Text = "=" + dt.Rows[0]["bs2"].ToString();
+            be2tt.Text = "=" + dt.Rows[0]["be2"].ToString();
+            bs3tt.Text = "=" + dt.Rows[0]["bs3"].ToString();
+            bm31tt.Text = "=" + dt.Rows[0]["bm31"].ToString();
+            bm32tt.Text = "=" + dt.Rows[0]["bm32"].ToString();
+            bs4tt.Text = "=" + dt.Rows[0]["bs4"].ToString();
+            bl4tt.Text = "=" + dt.Rows[0]["bl4"].ToString();
+            bl14tt.Text = "=" + dt.Rows[0]["bl14"].ToString();
+            be4tt.Text = "=" + dt.Rows[0]["be4"].ToString();
+            bs5tt.Text = "=" + dt.Rows[0]["bs5"].ToString();
+            br5tt.Text = "=" + dt.Rows[0]["br5"].ToString();
+            bs6tt.Text = "=" + dt.Rows[0]["bs6"].ToString();
+            bd6tt.Text = "=" + dt.Rows[0]["bd6"].ToString();
+            bs7tt.Text = "=" + dt.Rows[0]["bs7"].ToString();
+            ba17tt.Text = "=" + dt.Rows[0]["ba17"].ToString();
+            bd27tt.Text = "=" + dt.Rows[0]["bd27"].ToString();
+            bs8tt.Text = "=" + dt.Rows[0]["bs8"].ToString();
+            ba28tt.Text = "=" + dt.Rows[0]["ba28"].ToString();
+            be18tt.Text = "=" + dt.Rows[0]["be18"].ToString();
+        }
+    }
+    /// <summary>
+    /// Fills the counterbore and countersink fields for the thread size picked in ldt. Only the first matching row is
+    /// used, and with no match the fields are left as they were.
+    /// </summary>
+    void ldt_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        string str = "select * from [Tolerance_螺钉沉孔] where [d]=@p0";//动态传值
+        DataTable dt = Database.DBTable(str, ldt.Text);
+        if (dt != null && dt.Rows.Count > 0)
+        {
+            ld11tt.Text = "=" + dt.Rows[0]["ld11"].ToString();
+            ld21tt.Text = "=" + dt.Rows[0]["ld21"].ToString();
+            ld31tt.Text = "=" + dt.Rows[0]["ld31"].ToString();
+            ld22tt.Text = "=" + dt.Rows[0]["ld22"].ToString();
+            lt2tt.Text = "=" + dt.Rows[0]["lt2"].ToString();
+            ld32tt.Text = "=" + dt.Rows[0]["ld32"].ToString();
+            ld13tt.Text = "=" + dt.Rows[0]["ld13"].ToString();
+            ld23tt.Text = "=" + dt.Rows[0]["ld23"].ToString();
+            lt3tt.Text = "=" + dt.Rows[0]["lt3"].ToString();
+            ld33tt.Text = "=" + dt.Rows[0]["ld33"].ToString();
+            ld14tt.Text = "=" + dt.Rows[0]["ld14"].ToString();
+            ld24tt.Text = "=" + dt.Rows[0]["ld24"].ToString();
+            lt4tt.Text = "=" + dt.Rows[0]["lt4"].ToString();
+        }
+    }
+    /// <summary>
+    /// Fills the herringbone gear hobbing groove fields for the module picked in clmt and the helix angle picked in lxt; both pickers run it. Only the first matching row is
+    /// used, and with no match the fields are left as they were.
+    /// </summary>
+    void clmt_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        string str = "select * from [Tolerance_滚人字齿轮] where [m]=@p0 and [β]=@p1";//动态传值
+        DataTable dt = Database.DBTable(str, clmt.Text, lxt.Text);
+        if (dt != null && dt.Rows.Count > 0)
+        {
+            grbbtt.Text = "=" + dt.Rows[0]["grbb"].ToString();
+            grhtt.Text = "=" + dt.Rows[0]["grh"].ToString();
+            grbtt.Text = "=" + dt.Rows[0]["grb"].ToString();
+        }
+    }
+    /// <summary>
+    /// Fills the gear shaper cutter groove fields for the module picked in clt. Only the first matching row is
+    /// used, and with no match the fields are left as they were.
+    /// </summary>
+    void clt_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        string str = "select * from [Tolerance_插齿刀槽] where [m]=@p0";//动态传值
+        DataTable dt = Database.DBTable(str, clt.Text);
+        if (dt != null && dt.Rows.Count > 0)
+        {
+            ccbtt.Text = "=" + dt.Rows[0]["ccb"].ToString();
+            ccrtt.Text = "=" + dt.Rows[0]["ccr"].ToString();
+            cchtt.Text = "=" + dt.Rows[0]["cch"].ToString();
+        }
+    }
+    /// <summary>
+    /// Fills the grinding wheel undercut fields of 磨圆, 磨端面, 磨圆及端面, 平面导轨 and V形导轨 for the width b1 picked in mxt. Only the first matching row is
+    /// used, and with no match the fields are left as they were.
+    /// </summary>
+    void mxt_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        string str = "select * from [Tolerance_砂轮越程槽] where [b1]=@p0";//动态传值
+        DataTable dt = Database.DBTable(str, mxt.Text);
+        if (dt != null && dt.Rows.Count > 0)
+        {
+            b1att.Text = "=" + dt.Rows[0]["b1a"].ToString();
+            ratt.Text = "=" + dt.Rows[0]["ra"].ToString();
+            hatt.Text = "=" + dt.Rows[0]["ha"].ToString();
+            rbtt.Text = "=" + dt.Rows[0]["rb"].ToString();
+            hbtt.Text = "=" + dt.Rows[0]["hb"].ToString();
+            b2btt.Text = "=" + dt.Rows[0]["b2b"].ToString();
+            hctt.Text = "=" + dt.Rows[0]["hc"].ToString();
+            b1ctt.Text = "=" + dt.Rows[0]["b1c"].ToString();
+            rctt.Text = "=" + dt.Rows[0]["rc"].ToString();
+            hdtt.Text = "=" + dt.Rows[0]["hd"].ToString();
+            rdtt.Text = "=" + dt.Rows[0]["rd"].ToString();
+            b1dtt.Text = "=" + dt.Rows[0]["b1d"].ToString();
+            rett.Text = "=" + dt.Rows[0]["re"].ToString();
+            b1ett.Text = "=" + dt.Rows[0]["b1e"].ToString();
+            hett.Text = "=" + dt.Rows[0]["he"].ToString();
+            hett2.Text = "=" + dt.Rows[0]["he2"].ToString();
+            b1ett2.Text = "=" + dt.Rows[0]["b1e2"].ToString();
+            hftt.Text = "=" + dt.Rows[0]["hf"].ToString();
+            hftt2.Text = "=" + dt.Rows[0]["hf2"].ToString();
+            rftt.Text = "=" + dt.Rows[0]["rf"].ToString();
+            b2ftt.Text = "=" + dt.Rows[0]["b2f"].ToString();
+            b1ftt.Text = "=" + dt.Rows[0]["b1f"].ToString();
+            pmhtt.Text = "=" + dt.Rows[0]["pmh"].ToString();
+            pmbtt.Text = "=" + dt.Rows[0]["pmb"].ToString();
+            pmrtt.Text = "=" + dt.Rows[0]["pmr"].ToString();
+            vbtt.Text = "=" + dt.Rows[0]["vb"].ToString();
+            vhtt.Text = "=" + dt.Rows[0]["vh"].ToString();
+            vrtt.Text = "=" + dt.Rows[0]["vr"].ToString();
+        }
+    }
+    /// <summary>
+    /// Fills the dovetail guide undercut fields for the height H picked in HeightCombo. Only the first matching row is
+    /// used, and with no match the fields are left as they were.
+    /// </summary>
+    void HeightCombo_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        string str = "select * from [Tolerance_燕尾导轨砂轮越程槽] where [H]=@p0";//动态传值
+        DataTable dt = Database.DBTable(str, HeightCombo.Text);
+        if (dt != null && dt.Rows.Count > 0)
+        {
+            ywbtt.Text = "=" + dt.Rows[0]["ywb"].ToString();
+            ywhmtt.Text = "=" + dt.Rows[0]["ywhm"].ToString();
+            ywrtt.Text = "=" + dt.Rows[0]["ywr"].ToString();
+            ywhtt.Text = "=" + dt.Rows[0]["ywh"].ToString();
+        }
+    }
+    /// <summary>
+    /// Fills the rectangular guide undercut fields for the height H picked in HeightOneCombo. Only the first matching row is
+    /// used, and with no match the fields are left as they were.
+    /// </summary>
+    void HeightOneCombo_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        string str = "select * from [Tolerance_矩形导轨砂轮越程槽] where [H]=@p0";//动态传值
+        DataTable dt = Database.DBTable(str, HeightOneCombo.Text);
+        if (dt != null && dt.Rows.Count > 0)
+        {
+            jhmtt.Text = "=" + dt.Rows[0]["jhm"].ToString();
+            jhtt.Text = "=" + dt.Rows[0]["jh"].ToString();
+            jbtt.Text = "=" + dt.Rows[0]["jb"].ToString();
+            jrtt.Text = "=" + dt.Rows[0]["jr"].ToString();
+        }
+    }
 }

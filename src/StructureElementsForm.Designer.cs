@@ -426,11 +426,14 @@ partial class StructureElementsForm
         // ct
         this.ct.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
         this.ct.FormattingEnabled = true;
+        this.ct.Items.AddRange(new object[] {
+                "8", "12", "18", "22"});
         this.ct.Location = new System.Drawing.Point(80, 40);
         this.ct.Name = "ct";
         this.ct.Size = new System.Drawing.Size(80, 20);
         this.ct.TabIndex = 14;
         this.ct.Visible = false;
+        this.ct.SelectedIndexChanged += new System.EventHandler(this.ct_SelectedIndexChanged);
         // label16
         this.label16.AutoSize = true;
         this.label16.Location = new System.Drawing.Point(6, 43);
@@ -441,11 +444,14 @@ partial class StructureElementsForm
         // ywt
         this.ywt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
         this.ywt.FormattingEnabled = true;
+        this.ywt.Items.AddRange(new object[] {
+                "40", "50", "63"});
         this.ywt.Location = new System.Drawing.Point(80, 40);
         this.ywt.Name = "ywt";
         this.ywt.Size = new System.Drawing.Size(80, 20);
         this.ywt.TabIndex = 16;
         this.ywt.Visible = false;
+        this.ywt.SelectedIndexChanged += new System.EventHandler(this.ywt_SelectedIndexChanged);
         // label17
         this.label17.AutoSize = true;
         this.label17.Location = new System.Drawing.Point(6, 43);
@@ -456,11 +462,14 @@ partial class StructureElementsForm
         // lwt
         this.lwt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
         this.lwt.FormattingEnabled = true;
+        this.lwt.Items.AddRange(new object[] {
+                "M6", "M8", "M10", "M12"});
         this.lwt.Location = new System.Drawing.Point(80, 40);
         this.lwt.Name = "lwt";
         this.lwt.Size = new System.Drawing.Size(80, 20);
         this.lwt.TabIndex = 18;
         this.lwt.Visible = false;
+        this.lwt.SelectedIndexChanged += new System.EventHandler(this.lwt_SelectedIndexChanged);
         // label18
         this.label18.AutoSize = true;
         this.label18.Location = new System.Drawing.Point(6, 43);
@@ -471,11 +480,14 @@ partial class StructureElementsForm
         // ldt
         this.ldt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
         this.ldt.FormattingEnabled = true;
+        this.ldt.Items.AddRange(new object[] {
+                "M4", "M5", "M6", "M8"});
         this.ldt.Location = new System.Drawing.Point(80, 40);
         this.ldt.Name = "ldt";
         this.ldt.Size = new System.Drawing.Size(80, 20);
         this.ldt.TabIndex = 20;
         this.ldt.Visible = false;
+        this.ldt.SelectedIndexChanged += new System.EventHandler(this.ldt_SelectedIndexChanged);
         // label19
         this.label19.AutoSize = true;
         this.label19.Location = new System.Drawing.Point(6, 43);
@@ -486,11 +498,14 @@ partial class StructureElementsForm
         // clmt
         this.clmt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
         this.clmt.FormattingEnabled = true;
+        this.clmt.Items.AddRange(new object[] {
+                "4", "5", "6"});
         this.clmt.Location = new System.Drawing.Point(80, 40);
         this.clmt.Name = "clmt";
         this.clmt.Size = new System.Drawing.Size(80, 20);
         this.clmt.TabIndex = 22;
         this.clmt.Visible = false;
+        this.clmt.SelectedIndexChanged += new System.EventHandler(this.clmt_SelectedIndexChanged);
         // label20
         this.label20.AutoSize = true;
         this.label20.Location = new System.Drawing.Point(6, 69);
@@ -501,11 +516,14 @@ partial class StructureElementsForm
         // lxt
         this.lxt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
         this.lxt.FormattingEnabled = true;
+        this.lxt.Items.AddRange(new object[] {
+                "25", "30", "35"});
         this.lxt.Location = new System.Drawing.Point(80, 66);
         this.lxt.Name = "lxt";
         this.lxt.Size = new System.Drawing.Size(80, 20);
         this.lxt.TabIndex = 24;
         this.lxt.Visible = false;
+        this.lxt.SelectedIndexChanged += new System.EventHandler(this.clmt_SelectedIndexChanged);
         // label21
         this.label21.AutoSize = true;
         this.label21.Location = new System.Drawing.Point(6, 43);
@@ -516,11 +534,14 @@ partial class StructureElementsForm
         // clt
         this.clt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
         this.clt.FormattingEnabled = true;
+        this.clt.Items.AddRange(new object[] {
+                "1.5", "2", "3", "4"});
         this.clt.Location = new System.Drawing.Point(80, 40);
         this.clt.Name = "clt";
         this.clt.Size = new System.Drawing.Size(80, 20);
         this.clt.TabIndex = 26;
         this.clt.Visible = false;
+        this.clt.SelectedIndexChanged += new System.EventHandler(this.clt_SelectedIndexChanged);
         // label22
         this.label22.AutoSize = true;
         this.label22.Location = new System.Drawing.Point(6, 43);
@@ -531,11 +552,14 @@ partial class StructureElementsForm
         // mxt
         this.mxt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
         this.mxt.FormattingEnabled = true;
+        this.mxt.Items.AddRange(new object[] {
+                "1", "1.6", "2", "3"});
         this.mxt.Location = new System.Drawing.Point(80, 40);
         this.mxt.Name = "mxt";
         this.mxt.Size = new System.Drawing.Size(80, 20);
         this.mxt.TabIndex = 28;
         this.mxt.Visible = false;
+        this.mxt.SelectedIndexChanged += new System.EventHandler(this.mxt_SelectedIndexChanged);
         // label23
         this.label23.AutoSize = true;
         this.label23.Location = new System.Drawing.Point(6, 69);
@@ -546,11 +570,14 @@ partial class StructureElementsForm
         // HeightCombo
         this.HeightCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
         this.HeightCombo.FormattingEnabled = true;
+        this.HeightCombo.Items.AddRange(new object[] {
+                "8", "10", "12", "16"});
         this.HeightCombo.Location = new System.Drawing.Point(80, 66);
         this.HeightCombo.Name = "HeightCombo";
         this.HeightCombo.Size = new System.Drawing.Size(80, 20);
         this.HeightCombo.TabIndex = 30;
         this.HeightCombo.Visible = false;
+        this.HeightCombo.SelectedIndexChanged += new System.EventHandler(this.HeightCombo_SelectedIndexChanged);
         // label24
         this.label24.AutoSize = true;
         this.label24.Location = new System.Drawing.Point(6, 95);
@@ -561,11 +588,14 @@ partial class StructureElementsForm
         // HeightOneCombo
         this.HeightOneCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
         this.HeightOneCombo.FormattingEnabled = true;
+        this.HeightOneCombo.Items.AddRange(new object[] {
+                "10", "12", "16", "20"});
         this.HeightOneCombo.Location = new System.Drawing.Point(80, 92);
         this.HeightOneCombo.Name = "HeightOneCombo";
         this.HeightOneCombo.Size = new System.Drawing.Size(80, 20);
         this.HeightOneCombo.TabIndex = 32;
         this.HeightOneCombo.Visible = false;
+        this.HeightOneCombo.SelectedIndexChanged += new System.EventHandler(this.HeightOneCombo_SelectedIndexChanged);
         // label25
         this.label25.AutoSize = true;
         this.label25.Location = new System.Drawing.Point(6, 43);

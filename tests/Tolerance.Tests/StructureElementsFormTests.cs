@@ -1,6 +1,8 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Interop.Office.Core;
 using Xunit;
 using static Tolerance.Tests.FormDriver;
 
@@ -108,6 +110,38 @@ namespace Tolerance.Tests
             Choose(form, "leixing", "滚花");
             Choose(form, "mt", "0.3");
             Assert.Equal(new[] { "=0.198", "=0.942", "=0.09", "=0.09", "=0.396" }, Labels("ghhtt ghptt ghrtt ghr2tt gh2htt"));
+        }
+    
+
+        [Theory]
+        [InlineData("T形槽", "ct", "12", "T形槽", "a", "g1ttt f1ttt b1ttt b1sttt b1xttt a1ttt e1ttt c1ttt h1ttt c1sttt c1xttt k1ttt s1ttt d1ttt b2tt1t b2tt2t b2tt1xt b2tt2xt a2ttt a2sttt a2xttt h2ttt h2xttt h12ttt h12xttt d2ttt f2ttt r2ttt k3ttt a3ttt e3ttt a4ttt p14ttt px4tt")]
+        [InlineData("燕尾槽", "ywt", "50", "燕尾槽", "A", "yatt yastt yaxtt ya2tt ya2stt ya2xtt yhtt yh2tt yctt yc2tt ycstt ycxtt yc2stt yc2xtt yett ye2tt yftt yf2tt ybtt yb2tt")]
+        [InlineData("扳手空间", "lwt", "M8", "扳手空间", "d", "bs1tt ba11tt ba12tt be1tt ba21tt ba22tt bs2tt be2tt bs3tt bm31tt bm32tt bs4tt bl4tt bl14tt be4tt bs5tt br5tt bs6tt bd6tt bs7tt ba17tt bd27tt bs8tt ba28tt be18tt")]
+        [InlineData("螺钉沉孔", "ldt", "M5", "螺钉沉孔", "d", "ld11tt ld21tt ld31tt ld22tt lt2tt ld32tt ld13tt ld23tt lt3tt ld33tt ld14tt ld24tt lt4tt")]
+        [InlineData("滚人字齿轮", "clmt lxt", "5 30", "滚人字齿轮", "m β", "grbbtt grhtt grbtt")]
+        [InlineData("插齿刀槽", "clt", "2", "插齿刀槽", "m", "ccbtt ccrtt cchtt")]
+        [InlineData("砂轮越程槽", "mxt", "1.6", "砂轮越程槽", "b1", "b1att ratt hatt rbtt hbtt b2btt hctt b1ctt rctt hdtt rdtt b1dtt rett b1ett hett hett2 b1ett2 hftt hftt2 rftt b2ftt b1ftt pmhtt pmbtt pmrtt vbtt vhtt vrtt")]
+        [InlineData("砂轮越程槽", "HeightCombo", "10", "燕尾导轨砂轮越程槽", "H", "ywbtt ywhmtt ywrtt ywhtt")]
+        [InlineData("砂轮越程槽", "HeightOneCombo", "12", "矩形导轨砂轮越程槽", "H", "jhmtt jhtt jbtt jrtt")]
+        public void SizeFillsEveryLabelThePickerServes(string type, string pickers, string sizes, string table, string keys, string labels)
+        {
+            Choose(form, "leixing", type);
+            string[] picked = sizes.Split(' ');
+            string[] keyColumns = keys.Split(' ');
+            string[] pickerNames = pickers.Split(' ');
+            for (int i = 0; i < pickerNames.Length; i++)
+                Choose(form, pickerNames[i], picked[i]);
+
+            string where = string.Join(" and ", keyColumns.Select((k, i) => "[" + k + "]=@p" + i));
+            DataRow row = AllData.getDBMethod(dbnames.WYX).DBTable("select * from [Tolerance_" + table + "] where " + where, picked).Rows[0];
+            foreach (string label in labels.Split(' '))
+            {
+                // column named after the label: b2tt1xt -> b21x, hett2 -> he2, g1ttt -> g1
+                string column = label.Replace("tt", "");
+                column = column.EndsWith("t") ? column.Remove(column.Length - 1) : column;
+                string value = row[column].ToString();
+                Assert.Equal(column.EndsWith("s") || column.EndsWith("x") ? value : "=" + value, Text(form, label));
+            }
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -26,6 +27,11 @@ namespace Tolerance.Tests
         internal static string Text(Form form, string name)
         {
             return Get<Control>(form, name).Text;
+        }
+
+        internal static string[] Items(Form form, string comboName)
+        {
+            return Get<ComboBox>(form, comboName).Items.Cast<object>().Select(o => o.ToString()).ToArray();
         }
 
         internal static void Choose(Form form, string comboName, string item)

@@ -16,11 +16,6 @@ namespace Tolerance.Tests
             form.Dispose();
         }
 
-        private string[] Items(string combo)
-        {
-            return Get<ComboBox>(form, combo).Items.Cast<object>().Select(o => o.ToString()).ToArray();
-        }
-
         private void ChooseCategory(string type, string category)
         {
             Choose(form, "leixing", type);
@@ -32,7 +27,7 @@ namespace Tolerance.Tests
         {
             Assert.Equal("O型橡胶密封圈", Text(form, "leixing"));
             Assert.Equal("机械密封用", Text(form, "fenlei"));
-            Assert.Equal(new[] { "6", "18", "40" }, Items("neijing"));
+            Assert.Equal(new[] { "6", "18", "40" }, Items(form, "neijing"));
             Assert.Equal("=6", Text(form, "ORingDiameter1"));
             Assert.Equal("±0.13", Text(form, "ORingDiameter1Value"));
             Assert.True(Get<Label>(form, "ORingDiameter1").Visible);
@@ -51,7 +46,7 @@ namespace Tolerance.Tests
         {
             Choose(form, "leixing", "气缸用密封圈");
             Choose(form, "leixing", type);
-            Assert.Equal(categories.Split('|'), Items("fenlei"));
+            Assert.Equal(categories.Split('|'), Items(form, "fenlei"));
             Assert.Equal(categories.Split('|')[0], Text(form, "fenlei"));
         }
 
@@ -79,7 +74,7 @@ namespace Tolerance.Tests
         {
             ChooseCategory(type, category);
             Assert.Equal(AllData.RENLADORPath + "Tolerance\\" + picture + ".gif", Get<PictureBox>(form, "pictureBox1").ImageLocation);
-            Assert.Equal(diameters.Split('|'), Items("neijing"));
+            Assert.Equal(diameters.Split('|'), Items(form, "neijing"));
             Assert.True(Get<Label>(form, label).Visible);
 
             Choose(form, "neijing", diameters.Split('|')[1]);
@@ -89,14 +84,14 @@ namespace Tolerance.Tests
         [Fact]
         public void ORingCategoriesListAndFillD2FromTheirOwnTable()
         {
-            Assert.Equal(new[] { "1.6", "2.4", "3.1", "5.7" }, Items("OuterDiameter2Box"));
+            Assert.Equal(new[] { "1.6", "2.4", "3.1", "5.7" }, Items(form, "OuterDiameter2Box"));
             Assert.Equal("=1.6", Text(form, "ORingDiameter2"));
             Choose(form, "OuterDiameter2Box", "5.7");
             Assert.Equal("=5.7", Text(form, "ORingDiameter2"));
             Assert.Equal("±0.15", Text(form, "ORingDiameter2Value"));
 
             Choose(form, "fenlei", "液压、气动用");
-            Assert.Equal(new[] { "1.8", "2.65", "3.55", "5.3" }, Items("OuterDiameter2Box"));
+            Assert.Equal(new[] { "1.8", "2.65", "3.55", "5.3" }, Items(form, "OuterDiameter2Box"));
             Choose(form, "OuterDiameter2Box", "2.65");
             Assert.Equal("=2.65", Text(form, "ORingDiameter2"));
             Assert.Equal("±0.09", Text(form, "ORingDiameter2Value"));

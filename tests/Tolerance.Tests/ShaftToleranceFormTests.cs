@@ -16,11 +16,6 @@ namespace Tolerance.Tests
             form.Dispose();
         }
 
-        private string[] Diameters()
-        {
-            return Get<ComboBox>(form, "zsdt").Items.Cast<object>().Select(o => o.ToString()).ToArray();
-        }
-
         private string[] Tabs()
         {
             return Get<TabControl>(form, "tabControl1").TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
@@ -37,7 +32,7 @@ namespace Tolerance.Tests
             Assert.Equal("旋转电机圆柱形轴伸", Text(form, "leixing"));
             Assert.Equal("长系列", Text(form, "xiliet"));
             Assert.Equal("一般键连接", Text(form, "lianjiet"));
-            Assert.Equal(new[] { "11", "14", "19", "24", "38" }, Diameters());
+            Assert.Equal(new[] { "11", "14", "19", "24", "38" }, Items(form, "zsdt"));
             Assert.Equal(new[] { "旋转电机圆柱形轴伸" }, Tabs());
             Assert.Equal(AllData.RENLADORPath + "Tolerance\\旋转电机圆柱形轴伸.gif", Picture("pictureBox1"));
             Assert.NotNull(Get<PictureBox>(form, "pictureBox1").Image);
@@ -64,7 +59,7 @@ namespace Tolerance.Tests
             Choose(form, "leixing", type);
             Assert.Equal(tabs.Split('|'), Tabs());
             Assert.EndsWith("Tolerance\\" + picture, Picture("pictureBox1"));
-            Assert.Equal(diameters.Split('|'), Diameters());
+            Assert.Equal(diameters.Split('|'), Items(form, "zsdt"));
             Assert.True(Get<Label>(form, label).Visible);
             Assert.Equal(value, Text(form, label));
             Assert.Equal(type == "旋转电机圆柱形轴伸", Get<ComboBox>(form, "lianjiet").Visible);
@@ -80,7 +75,7 @@ namespace Tolerance.Tests
         {
             Choose(form, "leixing", type);
             Choose(form, "xiliet", "短系列");
-            Assert.Equal(diameters.Split('|'), Diameters());
+            Assert.Equal(diameters.Split('|'), Items(form, "zsdt"));
             Assert.Equal(value, Text(form, label));
         }
 
@@ -156,13 +151,13 @@ namespace Tolerance.Tests
             CheckBox check = Get<CheckBox>(form, "ddcc");
             check.Checked = true;
             Assert.Equal(new[] { "圆锥形轴伸大端处键槽深度" }, Tabs());
-            Assert.Equal(new[] { "20", "40", "100" }, Diameters());
+            Assert.Equal(new[] { "20", "40", "100" }, Items(form, "zsdt"));
             Assert.Equal(new[] { "=20", "=3.4", "=36", "=2.5", "=18.2" },
                 new[] { "ddd", "ddt2", "ddlm1", "ddt", "ddd1" }.Select(n => Text(form, n)));
             Assert.False(Get<Label>(form, "yz2d").Visible);
 
             Choose(form, "xiliet", "短系列");
-            Assert.Equal(new[] { "20", "40" }, Diameters());
+            Assert.Equal(new[] { "20", "40" }, Items(form, "zsdt"));
             Assert.Equal("=3.1", Text(form, "ddt2"));
 
             check.Checked = false;

@@ -29,6 +29,11 @@ namespace Tolerance.Tests
             return Get<Control>(form, name).Text;
         }
 
+        internal static string[] Labels(Form form, string names)
+        {
+            return names.Split(' ').Select(n => Text(form, n)).ToArray();
+        }
+
         internal static string[] Items(Form form, string comboName)
         {
             return Get<ComboBox>(form, comboName).Items.Cast<object>().Select(o => o.ToString()).ToArray();

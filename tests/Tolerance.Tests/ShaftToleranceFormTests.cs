@@ -92,7 +92,7 @@ namespace Tolerance.Tests
             Choose(form, "leixing", "旋转电机圆锥形轴伸");
             Choose(form, "zsdt", "24");
             Assert.Equal(new[] { "=24", "=50", "=36", "=5", "=9.6", "=M12×1.25" },
-                new[] { "xyz2dm", "xyz2em", "xyz2em1", "xyz2fm", "xyz2gm", "xyz2dm1" }.Select(n => Text(form, n)));
+                Labels(form, "xyz2dm xyz2em xyz2em1 xyz2fm xyz2gm xyz2dm1"));
             Assert.Equal(Text(form, "xyz2em1"), Text(form, "xyz2em12"));
         }
 
@@ -153,7 +153,7 @@ namespace Tolerance.Tests
             Assert.Equal(new[] { "圆锥形轴伸大端处键槽深度" }, Tabs());
             Assert.Equal(new[] { "20", "40", "100" }, Items(form, "zsdt"));
             Assert.Equal(new[] { "=20", "=3.4", "=36", "=2.5", "=18.2" },
-                new[] { "ddd", "ddt2", "ddlm1", "ddt", "ddd1" }.Select(n => Text(form, n)));
+                Labels(form, "ddd ddt2 ddlm1 ddt ddd1"));
             Assert.False(Get<Label>(form, "yz2d").Visible);
 
             Choose(form, "xiliet", "短系列");

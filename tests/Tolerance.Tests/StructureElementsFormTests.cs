@@ -28,11 +28,6 @@ namespace Tolerance.Tests
             return Get<TabControl>(form, "tabControl1").TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
         }
 
-        private string[] Labels(string names)
-        {
-            return names.Split(' ').Select(n => Text(form, n)).ToArray();
-        }
-
         [Fact]
         public void OpensOnTheFeatureTypePickerAlone()
         {
@@ -72,9 +67,9 @@ namespace Tolerance.Tests
             Choose(form, "leixing", "孔挡圈槽");
             Choose(form, "WidthCombo", "20");
             Assert.Equal(new[] { "=20", "=21.5", "0.42", "-0.13", "=1", "0.04", "-0.07", "=2.8", "=10.3" },
-                Labels("kd0tt kdtt kdmaxtt kdmintt kstt ksmaxtt ksmintt kbtt kd3tt").Select(s => s.Replace("+", "")));
+                Labels(form, "kd0tt kdtt kdmaxtt kdmintt kstt ksmaxtt ksmintt kbtt kd3tt").Select(s => s.Replace("+", "")));
             Assert.Equal(new[] { "=1.1", "0.14", "0", "=1.5", "=21", "0.13", "0" },
-                Labels("kmtt kmstt kmxtt kntt kd2tt kd2stt kd2xtt"));
+                Labels(form, "kmtt kmstt kmxtt kntt kd2tt kd2stt kd2xtt"));
         }
 
         [Fact]
@@ -83,9 +78,9 @@ namespace Tolerance.Tests
             Choose(form, "leixing", "轴挡圈槽");
             Choose(form, "zdt", "40");
             Assert.Equal(new[] { "=40", "=40", "=37.5", "=37.5", "+0.39", "-0.90", "=2.5", "=3.8", "=53.5" },
-                Labels("zd01tt zd02tt zd1tt zd3tt zd3maxtt zd3mintt zd11tt zh1tt zd35tt"));
-            Assert.Equal(new[] { "=3.8", "=1.5", "+0.05", "-0.08", "=3.8", "=1.5" }, Labels("zb2tt zs2tt zs2maxtt zs2mintt zb4tt zs4tt"));
-            Assert.Equal(new[] { "=1.7", "0.14", "=3", "0", "=37.5", "-0.25", "0" }, Labels("zmtt zmstt zntt zmxtt zd2tt zd2xtt zd2stt"));
+                Labels(form, "zd01tt zd02tt zd1tt zd3tt zd3maxtt zd3mintt zd11tt zh1tt zd35tt"));
+            Assert.Equal(new[] { "=3.8", "=1.5", "+0.05", "-0.08", "=3.8", "=1.5" }, Labels(form, "zb2tt zs2tt zs2maxtt zs2mintt zb4tt zs4tt"));
+            Assert.Equal(new[] { "=1.7", "0.14", "=3", "0", "=37.5", "-0.25", "0" }, Labels(form, "zmtt zmstt zntt zmxtt zd2tt zd2xtt zd2stt"));
         }
 
         [Theory]
@@ -99,7 +94,7 @@ namespace Tolerance.Tests
             Choose(form, "k60t", "A1");
             Choose(form, "k60t", size);
             Assert.Equal(tab, Get<TabControl>(form, "tabControl1").SelectedIndex);
-            Assert.Equal(values.Split(' '), Labels(labels));
+            Assert.Equal(values.Split(' '), Labels(form, labels));
             Assert.Equal(size == "A2" ? "=2" : "", Text(form, "d60att"));
             Assert.Equal(size == "R3.15" ? "=3.15" : "", Text(form, "d60rtt"));
         }
@@ -109,7 +104,7 @@ namespace Tolerance.Tests
         {
             Choose(form, "leixing", "滚花");
             Choose(form, "mt", "0.3");
-            Assert.Equal(new[] { "=0.198", "=0.942", "=0.09", "=0.09", "=0.396" }, Labels("ghhtt ghptt ghrtt ghr2tt gh2htt"));
+            Assert.Equal(new[] { "=0.198", "=0.942", "=0.09", "=0.09", "=0.396" }, Labels(form, "ghhtt ghptt ghrtt ghr2tt gh2htt"));
         }
     
 

@@ -1507,7 +1507,7 @@ internal class ShaftToleranceForm : System.Windows.Forms.Form
         {
             string filename = f.FileName;
             string s = "";
-            if (filename.EndsWith(".txt"))
+            if (filename.EndsWith(".txt", StringComparison.OrdinalIgnoreCase))
             {
                 s += Environment.NewLine;
                 s += Environment.NewLine + "    轴伸类型            " + leixing.Text;
@@ -1548,7 +1548,19 @@ internal class ShaftToleranceForm : System.Windows.Forms.Form
                 }
                 else if (leixing.Text == "圆锥形轴伸")
                 {
-                    if (ddcc.Checked==false)
+                    if (ddcc.Checked==false && yz2dx.Visible)
+                    {
+                        s += Environment.NewLine + "    轴伸直径d          " + yz2dx.Text + "mm";
+                        s += Environment.NewLine + "    轴伸长度L          " + yz2lmx.Text + "mm";
+                        s += Environment.NewLine + "    L1                 " + yz2lm1x.Text + "(" + yz2lm1maxx.Text + "," + yz2lm1minx.Text + ")mm";
+                        s += Environment.NewLine + "    L2                 " + yz2lm2x.Text + "mm";
+                        s += Environment.NewLine + "    键槽宽b            " + yz2bx.Text + "mm";
+                        s += Environment.NewLine + "    h                  " + yz2hx.Text + "mm";
+                        s += Environment.NewLine + "    d1                 " + yz2d1x.Text + "mm";
+                        s += Environment.NewLine + "    键槽深度t          " + yz2tx.Text + "mm";
+                        s += Environment.NewLine + "    d2                 " + yz2d2x.Text + "mm";
+                    }
+                    else if (ddcc.Checked==false)
                     {
                         s += Environment.NewLine + "    轴伸直径d          " + yz2d.Text + "mm";
                         s += Environment.NewLine + "    轴伸长度L          " + yz2lm.Text + "mm";

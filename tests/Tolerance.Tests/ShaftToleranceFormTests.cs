@@ -176,6 +176,11 @@ namespace Tolerance.Tests
             Assert.DoesNotContain("=", report);
 
             Choose(form, "leixing", "圆锥形轴伸");
+            Choose(form, "zsdt", "240");
+            report = SaveReport(form, "button2");
+            Assert.Contains("轴伸直径d          240mm", report);
+            Assert.Contains("L1                 330(0,-0.57)mm", report);
+
             Get<CheckBox>(form, "ddcc").Checked = true;
             report = SaveReport(form, "button2");
             Assert.Contains("圆锥形轴伸大端处键槽深度尺寸", report);

@@ -361,10 +361,10 @@ namespace Interop.Office.Core
             {
                 string sp = System.Environment.NewLine;
                 string savepath = dialog.FileName;
-                // string.EndsWith(string) is case-sensitive, so a name ending in ".TXT" skips
-                // report building and writing altogether. AddExtension normally makes the dialog
-                // append ".txt" when the user types no extension.
-                if (savepath.EndsWith(".txt"))
+                // The extension is compared without regard to case, so a name ending in ".TXT" is
+                // written too. AddExtension normally makes the dialog append ".txt" when the user
+                // types no extension.
+                if (savepath.EndsWith(".txt", StringComparison.OrdinalIgnoreCase))
                 {
                     // The report is built by repeated concatenation. Each line starts with the
                     // newline, so the text begins with line breaks rather than ending with one.

@@ -34,6 +34,11 @@ namespace Tolerance.Tests
             return names.Split(' ').Select(n => Text(form, n)).ToArray();
         }
 
+        internal static string[] Tabs(Form form)
+        {
+            return Get<TabControl>(form, "tabControl1").TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
+        }
+
         internal static string[] Items(Form form, string comboName)
         {
             return Get<ComboBox>(form, comboName).Items.Cast<object>().Select(o => o.ToString()).ToArray();

@@ -16,11 +16,6 @@ namespace Tolerance.Tests
             form.Dispose();
         }
 
-        private string[] Tabs()
-        {
-            return Get<TabControl>(form, "tabControl1").TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
-        }
-
         private string Picture(string name)
         {
             return Get<PictureBox>(form, name).ImageLocation;
@@ -33,7 +28,7 @@ namespace Tolerance.Tests
             Assert.Equal("长系列", Text(form, "xiliet"));
             Assert.Equal("一般键连接", Text(form, "lianjiet"));
             Assert.Equal(new[] { "11", "14", "19", "24", "38" }, Items(form, "zsdt"));
-            Assert.Equal(new[] { "旋转电机圆柱形轴伸" }, Tabs());
+            Assert.Equal(new[] { "旋转电机圆柱形轴伸" }, Tabs(form));
             Assert.Equal(AllData.RENLADORPath + "Tolerance\\旋转电机圆柱形轴伸.gif", Picture("pictureBox1"));
             Assert.NotNull(Get<PictureBox>(form, "pictureBox1").Image);
             Assert.Equal("=11", Text(form, "xyz1dm"));
@@ -57,7 +52,7 @@ namespace Tolerance.Tests
         {
             Choose(form, "leixing", "圆柱形轴伸");
             Choose(form, "leixing", type);
-            Assert.Equal(tabs.Split('|'), Tabs());
+            Assert.Equal(tabs.Split('|'), Tabs(form));
             Assert.EndsWith("Tolerance\\" + picture, Picture("pictureBox1"));
             Assert.Equal(diameters.Split('|'), Items(form, "zsdt"));
             Assert.True(Get<Label>(form, label).Visible);
@@ -104,13 +99,13 @@ namespace Tolerance.Tests
             Assert.Equal("=M4", Text(form, "yz2d2"));
 
             Choose(form, "zsdt", "220");
-            Assert.Equal(2, Tabs().Length);
+            Assert.Equal(2, Tabs(form).Length);
             Assert.Equal("=220", Text(form, "yz2d"));
             Assert.Equal("=M30", Text(form, "yz2d3"));
             Assert.Equal("=280", Text(form, "yz2lm12"));
 
             Choose(form, "zsdt", "240");
-            Assert.Equal(new[] { "圆锥形轴伸(直径220以上)" }, Tabs());
+            Assert.Equal(new[] { "圆锥形轴伸(直径220以上)" }, Tabs(form));
             Assert.EndsWith("Tolerance\\圆锥形轴伸220以上.gif", Picture("pictureBox1"));
             Assert.False(Get<Label>(form, "yz2d").Visible);
             Assert.True(Get<Label>(form, "yz2dx").Visible);
@@ -122,7 +117,7 @@ namespace Tolerance.Tests
             Assert.Equal("=233.5", Text(form, "yz2d1x"));
 
             Choose(form, "zsdt", "100");
-            Assert.Equal(new[] { "圆锥形轴伸(类型一)", "圆锥形轴伸(类型二)" }, Tabs());
+            Assert.Equal(new[] { "圆锥形轴伸(类型一)", "圆锥形轴伸(类型二)" }, Tabs(form));
             Assert.False(Get<Label>(form, "yz2dx").Visible);
             Assert.True(Get<Label>(form, "yz2d").Visible);
             Assert.Equal("=100", Text(form, "yz2d"));
@@ -150,7 +145,7 @@ namespace Tolerance.Tests
             Choose(form, "leixing", "圆锥形轴伸");
             CheckBox check = Get<CheckBox>(form, "ddcc");
             check.Checked = true;
-            Assert.Equal(new[] { "圆锥形轴伸大端处键槽深度" }, Tabs());
+            Assert.Equal(new[] { "圆锥形轴伸大端处键槽深度" }, Tabs(form));
             Assert.Equal(new[] { "20", "40", "100" }, Items(form, "zsdt"));
             Assert.Equal(new[] { "=20", "=3.4", "=36", "=2.5", "=18.2" },
                 Labels(form, "ddd ddt2 ddlm1 ddt ddd1"));
@@ -161,7 +156,7 @@ namespace Tolerance.Tests
             Assert.Equal("=3.1", Text(form, "ddt2"));
 
             check.Checked = false;
-            Assert.Equal(2, Tabs().Length);
+            Assert.Equal(2, Tabs(form).Length);
             Assert.Equal("=20", Text(form, "yz2d"));
             Assert.False(Get<Label>(form, "ddd").Visible);
         }

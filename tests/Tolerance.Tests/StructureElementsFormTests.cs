@@ -23,11 +23,6 @@ namespace Tolerance.Tests
             form.Dispose();
         }
 
-        private string[] Tabs()
-        {
-            return Get<TabControl>(form, "tabControl1").TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
-        }
-
         [Fact]
         public void OpensOnTheFeatureTypePickerAlone()
         {
@@ -54,7 +49,7 @@ namespace Tolerance.Tests
         {
             Choose(form, "leixing", "砂轮越程槽");
             Choose(form, "leixing", type);
-            Assert.Equal(tabs.Split('|'), Tabs());
+            Assert.Equal(tabs.Split('|'), Tabs(form));
             Assert.EndsWith("Tolerance\\" + picture + ".gif", Get<PictureBox>(form, "pictureBox1").ImageLocation);
             Assert.Equal(pickers.Split(' '), Pickers.Where(p => Get<ComboBox>(form, p).Visible));
             Assert.True(Get<Label>(form, label).Visible);

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using System.Data;
-using System.Data.SqlClient;
 using System.IO;
 
 namespace Interop.Office.Core

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using Md.Plugin;
-using Microsoft.Win32;
 namespace Interop.Office.Core
 {
     partial class mifengquan : System.Windows.Forms.Form

@@ -31,7 +31,7 @@ namespace Tolerance.Tests
             Assert.Equal("=6", Text(form, "ORingDiameter1"));
             Assert.Equal("±0.13", Text(form, "ORingDiameter1Value"));
             Assert.True(Get<Label>(form, "ORingDiameter1").Visible);
-            Assert.False(Get<Label>(form, "wfad").Visible);
+            Assert.False(Get<Label>(form, "DustRingADiameter").Visible);
         }
 
         [Theory]

@@ -94,15 +94,15 @@ namespace Interop.Office.Core
             else if (fenlei.Text=="A型防尘圈")
             {
                 qingkong();
-                wfad.Visible=true;
+                DustRingADiameter.Visible=true;
                 DustRingADiameterMark.Visible=true;
-                wfadms.Visible=true;
+                DustRingADiameterMarkSymbol.Visible=true;
                 DustRingADiameterMarkValue.Visible = true;
                 DustRingALengthMark1.Visible=true;
                 DustRingALengthMark1Symbol.Visible=true;
                 DustRingALengthMark1Value.Visible=true;
-                wfad1.Visible=true;
-                wfad1x.Visible=true;
+                DustRingADiameter1.Visible=true;
+                DustRingADiameter1Value.Visible=true;
                 DustRingADiameterMark1.Visible=true;
                 DustRingADiameterMark1Value.Visible=true;
                 DustRingASideMark1.Visible=true;

@@ -280,18 +280,18 @@ namespace Interop.Office.Core
 			this.DustRingBDiameterMarkValue = new System.Windows.Forms.Label();
 			this.DustRingASideMark1 = new System.Windows.Forms.Label();
 			this.DustRingADiameterMark1Value = new System.Windows.Forms.Label();
-			this.wfad1 = new System.Windows.Forms.Label();
+			this.DustRingADiameter1 = new System.Windows.Forms.Label();
 			this.DustRingASideMark1Value = new System.Windows.Forms.Label();
 			this.DustRingAHeight1 = new System.Windows.Forms.Label();
-			this.wfad1x = new System.Windows.Forms.Label();
+			this.DustRingADiameter1Value = new System.Windows.Forms.Label();
 			this.DustRingAHeight1Symbol = new System.Windows.Forms.Label();
 			this.DustRingALengthMark1 = new System.Windows.Forms.Label();
 			this.DustRingALengthMark1Symbol = new System.Windows.Forms.Label();
 			this.DustRingADiameterMark = new System.Windows.Forms.Label();
 			this.DustRingALengthMark1Value = new System.Windows.Forms.Label();
 			this.DustRingAHeight1Value = new System.Windows.Forms.Label();
-			this.wfadms = new System.Windows.Forms.Label();
-			this.wfad = new System.Windows.Forms.Label();
+			this.DustRingADiameterMarkSymbol = new System.Windows.Forms.Label();
+			this.DustRingADiameter = new System.Windows.Forms.Label();
 			this.DustRingADiameterMarkValue = new System.Windows.Forms.Label();
 			this.label20 = new System.Windows.Forms.Label();
 			this.OuterDiameter2Box = new System.Windows.Forms.ComboBox();
@@ -642,18 +642,18 @@ namespace Interop.Office.Core
 			this.panel1.Controls.Add(this.DustRingBDiameterMarkValue);
 			this.panel1.Controls.Add(this.DustRingASideMark1);
 			this.panel1.Controls.Add(this.DustRingADiameterMark1Value);
-			this.panel1.Controls.Add(this.wfad1);
+			this.panel1.Controls.Add(this.DustRingADiameter1);
 			this.panel1.Controls.Add(this.DustRingASideMark1Value);
 			this.panel1.Controls.Add(this.DustRingAHeight1);
-			this.panel1.Controls.Add(this.wfad1x);
+			this.panel1.Controls.Add(this.DustRingADiameter1Value);
 			this.panel1.Controls.Add(this.DustRingAHeight1Symbol);
 			this.panel1.Controls.Add(this.DustRingALengthMark1);
 			this.panel1.Controls.Add(this.DustRingALengthMark1Symbol);
 			this.panel1.Controls.Add(this.DustRingADiameterMark);
 			this.panel1.Controls.Add(this.DustRingALengthMark1Value);
 			this.panel1.Controls.Add(this.DustRingAHeight1Value);
-			this.panel1.Controls.Add(this.wfadms);
-			this.panel1.Controls.Add(this.wfad);
+			this.panel1.Controls.Add(this.DustRingADiameterMarkSymbol);
+			this.panel1.Controls.Add(this.DustRingADiameter);
 			this.panel1.Controls.Add(this.DustRingADiameterMarkValue);
 			this.panel1.Controls.Add(this.leixing);
 			this.panel1.Controls.Add(this.label1);
@@ -3065,15 +3065,15 @@ namespace Interop.Office.Core
 			this.DustRingADiameterMark1Value.Size = new System.Drawing.Size(0, 12);
 			this.DustRingADiameterMark1Value.TabIndex = 17;
 			// 
-			// wfad1
+			// DustRingADiameter1
 			// 
-			this.wfad1.BackColor = System.Drawing.SystemColors.ControlLightLight;
-			this.wfad1.Location = new System.Drawing.Point(202, 178);
-			this.wfad1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.wfad1.Name = "wfad1";
-			this.wfad1.Size = new System.Drawing.Size(32, 12);
-			this.wfad1.TabIndex = 20;
-			this.wfad1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.DustRingADiameter1.BackColor = System.Drawing.SystemColors.ControlLightLight;
+			this.DustRingADiameter1.Location = new System.Drawing.Point(202, 178);
+			this.DustRingADiameter1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.DustRingADiameter1.Name = "wfad1";
+			this.DustRingADiameter1.Size = new System.Drawing.Size(32, 12);
+			this.DustRingADiameter1.TabIndex = 20;
+			this.DustRingADiameter1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// DustRingASideMark1Value
 			// 
@@ -3095,15 +3095,15 @@ namespace Interop.Office.Core
 			this.DustRingAHeight1.TabIndex = 14;
 			this.DustRingAHeight1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// wfad1x
+			// DustRingADiameter1Value
 			// 
-			this.wfad1x.AutoSize = true;
-			this.wfad1x.BackColor = System.Drawing.SystemColors.ControlLightLight;
-			this.wfad1x.Location = new System.Drawing.Point(234, 178);
-			this.wfad1x.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.wfad1x.Name = "wfad1x";
-			this.wfad1x.Size = new System.Drawing.Size(0, 12);
-			this.wfad1x.TabIndex = 19;
+			this.DustRingADiameter1Value.AutoSize = true;
+			this.DustRingADiameter1Value.BackColor = System.Drawing.SystemColors.ControlLightLight;
+			this.DustRingADiameter1Value.Location = new System.Drawing.Point(234, 178);
+			this.DustRingADiameter1Value.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.DustRingADiameter1Value.Name = "wfad1x";
+			this.DustRingADiameter1Value.Size = new System.Drawing.Size(0, 12);
+			this.DustRingADiameter1Value.TabIndex = 19;
 			// 
 			// DustRingAHeight1Symbol
 			// 
@@ -3169,26 +3169,26 @@ namespace Interop.Office.Core
 			this.DustRingAHeight1Value.Size = new System.Drawing.Size(0, 10);
 			this.DustRingAHeight1Value.TabIndex = 12;
 			// 
-			// wfadms
+			// DustRingADiameterMarkSymbol
 			// 
-			this.wfadms.AutoSize = true;
-			this.wfadms.BackColor = System.Drawing.SystemColors.ControlLightLight;
-			this.wfadms.Font = new System.Drawing.Font("宋体", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-			this.wfadms.Location = new System.Drawing.Point(61, 291);
-			this.wfadms.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.wfadms.Name = "wfadms";
-			this.wfadms.Size = new System.Drawing.Size(0, 10);
-			this.wfadms.TabIndex = 25;
+			this.DustRingADiameterMarkSymbol.AutoSize = true;
+			this.DustRingADiameterMarkSymbol.BackColor = System.Drawing.SystemColors.ControlLightLight;
+			this.DustRingADiameterMarkSymbol.Font = new System.Drawing.Font("宋体", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+			this.DustRingADiameterMarkSymbol.Location = new System.Drawing.Point(61, 291);
+			this.DustRingADiameterMarkSymbol.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.DustRingADiameterMarkSymbol.Name = "wfadms";
+			this.DustRingADiameterMarkSymbol.Size = new System.Drawing.Size(0, 10);
+			this.DustRingADiameterMarkSymbol.TabIndex = 25;
 			// 
-			// wfad
+			// DustRingADiameter
 			// 
-			this.wfad.BackColor = System.Drawing.SystemColors.ControlLightLight;
-			this.wfad.Location = new System.Drawing.Point(49, 217);
-			this.wfad.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.wfad.Name = "wfad";
-			this.wfad.Size = new System.Drawing.Size(32, 12);
-			this.wfad.TabIndex = 27;
-			this.wfad.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.DustRingADiameter.BackColor = System.Drawing.SystemColors.ControlLightLight;
+			this.DustRingADiameter.Location = new System.Drawing.Point(49, 217);
+			this.DustRingADiameter.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.DustRingADiameter.Name = "wfad";
+			this.DustRingADiameter.Size = new System.Drawing.Size(32, 12);
+			this.DustRingADiameter.TabIndex = 27;
+			this.DustRingADiameter.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// DustRingADiameterMarkValue
 			// 
@@ -3516,18 +3516,18 @@ namespace Interop.Office.Core
 		private System.Windows.Forms.Label DustRingBDiameterMarkValue;
 		private System.Windows.Forms.Label DustRingASideMark1;
 		private System.Windows.Forms.Label DustRingADiameterMark1Value;
-		private System.Windows.Forms.Label wfad1;
+		private System.Windows.Forms.Label DustRingADiameter1;
 		private System.Windows.Forms.Label DustRingASideMark1Value;
 		private System.Windows.Forms.Label DustRingAHeight1;
-		private System.Windows.Forms.Label wfad1x;
+		private System.Windows.Forms.Label DustRingADiameter1Value;
 		private System.Windows.Forms.Label DustRingAHeight1Symbol;
 		private System.Windows.Forms.Label DustRingALengthMark1;
 		private System.Windows.Forms.Label DustRingALengthMark1Symbol;
 		private System.Windows.Forms.Label DustRingADiameterMark;
 		private System.Windows.Forms.Label DustRingALengthMark1Value;
 		private System.Windows.Forms.Label DustRingAHeight1Value;
-		private System.Windows.Forms.Label wfadms;
-		private System.Windows.Forms.Label wfad;
+		private System.Windows.Forms.Label DustRingADiameterMarkSymbol;
+		private System.Windows.Forms.Label DustRingADiameter;
 		private System.Windows.Forms.Label DustRingADiameterMarkValue;
 		private System.Windows.Forms.Label label20;
 		private System.Windows.Forms.ComboBox OuterDiameter2Box;

@@ -178,15 +178,15 @@ namespace Interop.Office.Core
             BiSealSideMark1Value2.Visible = false;
             BiSealSideMark22.Visible = false;
             BiSealSideMark2Value2.Visible = false;
-            wfad.Visible = false;
+            DustRingADiameter.Visible = false;
             DustRingADiameterMark.Visible = false;
-            wfadms.Visible = false;
+            DustRingADiameterMarkSymbol.Visible = false;
             DustRingADiameterMarkValue.Visible = false;
             DustRingALengthMark1.Visible = false;
             DustRingALengthMark1Symbol.Visible = false;
             DustRingALengthMark1Value.Visible = false;
-            wfad1.Visible = false;
-            wfad1x.Visible = false;
+            DustRingADiameter1.Visible = false;
+            DustRingADiameter1Value.Visible = false;
             DustRingADiameterMark1.Visible = false;
             DustRingADiameterMark1Value.Visible = false;
             DustRingASideMark1.Visible = false;
@@ -385,13 +385,13 @@ namespace Interop.Office.Core
                     }
                     else if (fenlei.Text == "A型防尘圈")
                     {
-                        jsqk = jsqk + sp + "    内径d                    " + wfad.Text + "mm";
+                        jsqk = jsqk + sp + "    内径d                    " + DustRingADiameter.Text + "mm";
                         // Dimensions that have upper and lower deviations are written as
                         // nominal(first,second)mm, taking the two tolerance labels in the order
                         // they appear on screen.
-                        jsqk = jsqk + sp + "    外径D                    " + DustRingADiameterMark.Text + "(" + wfadms.Text + "," + DustRingADiameterMarkValue.Text + ")mm";
+                        jsqk = jsqk + sp + "    外径D                    " + DustRingADiameterMark.Text + "(" + DustRingADiameterMarkSymbol.Text + "," + DustRingADiameterMarkValue.Text + ")mm";
                         jsqk = jsqk + sp + "    L1                       " + DustRingALengthMark1.Text + "(" + DustRingALengthMark1Symbol.Text + "," + DustRingALengthMark1Value.Text + ")mm";
-                        jsqk = jsqk + sp + "    d1                       " + wfad1.Text + wfad1x.Text + "mm";
+                        jsqk = jsqk + sp + "    d1                       " + DustRingADiameter1.Text + DustRingADiameter1Value.Text + "mm";
                         jsqk = jsqk + sp + "    D1                       " + DustRingADiameterMark1.Text + DustRingADiameterMark1Value.Text + "mm";
                         jsqk = jsqk + sp + "    S1                       " + DustRingASideMark1.Text + DustRingASideMark1Value.Text + "mm";
                         jsqk = jsqk + sp + "    h1                       " + DustRingAHeight1.Text + "(" + DustRingAHeight1Symbol.Text + "," + DustRingAHeight1Value.Text + ")mm";

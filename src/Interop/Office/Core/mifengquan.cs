@@ -81,9 +81,9 @@ namespace Interop.Office.Core
                 }
                 else if (fenlei.Text == "A型防尘圈")
                 {
-                    wfad.Text = "=" + dt.Rows[0]["d"].ToString();
+                    DustRingADiameter.Text = "=" + dt.Rows[0]["d"].ToString();
                     DustRingADiameterMark.Text = "=" + dt.Rows[0]["dm"].ToString();
-                    wfadms.Text = dt.Rows[0]["dmx"].ToString();
+                    DustRingADiameterMarkSymbol.Text = dt.Rows[0]["dmx"].ToString();
                     // A literal "0" is written where this category has no table column for the
                     // field, so that field always shows zero instead of keeping a value from an
                     // earlier lookup.
@@ -91,8 +91,8 @@ namespace Interop.Office.Core
                     DustRingALengthMark1.Text = "=" + dt.Rows[0]["lm1"].ToString();
                     DustRingALengthMark1Symbol.Text = dt.Rows[0]["lm1x"].ToString();
                     DustRingALengthMark1Value.Text = "0";
-                    wfad1.Text = "=" + dt.Rows[0]["d1"].ToString();
-                    wfad1x.Text = dt.Rows[0]["d1x"].ToString();
+                    DustRingADiameter1.Text = "=" + dt.Rows[0]["d1"].ToString();
+                    DustRingADiameter1Value.Text = dt.Rows[0]["d1x"].ToString();
                     DustRingADiameterMark1.Text = "=" + dt.Rows[0]["dm1"].ToString();
                     DustRingADiameterMark1Value.Text = dt.Rows[0]["dm1x"].ToString();
                     DustRingASideMark1.Text = "=" + dt.Rows[0]["s1"].ToString();

@@ -16,7 +16,7 @@ partial class StructureElementsForm
         this.label34 = new System.Windows.Forms.Label();
         this.leixing = new System.Windows.Forms.ComboBox();
         this.label11 = new System.Windows.Forms.Label();
-        this.WidthCombo = new System.Windows.Forms.ComboBox();
+        this.kdt = new System.Windows.Forms.ComboBox();
         this.label12 = new System.Windows.Forms.Label();
         this.zdt = new System.Windows.Forms.ComboBox();
         this.label13 = new System.Windows.Forms.Label();
@@ -40,9 +40,9 @@ partial class StructureElementsForm
         this.label22 = new System.Windows.Forms.Label();
         this.mxt = new System.Windows.Forms.ComboBox();
         this.label23 = new System.Windows.Forms.Label();
-        this.HeightCombo = new System.Windows.Forms.ComboBox();
+        this.DovetailHeightCombo = new System.Windows.Forms.ComboBox();
         this.label24 = new System.Windows.Forms.Label();
-        this.HeightOneCombo = new System.Windows.Forms.ComboBox();
+        this.RectangularHeightCombo = new System.Windows.Forms.ComboBox();
         this.label25 = new System.Windows.Forms.Label();
         this.ValueCombo = new System.Windows.Forms.ComboBox();
         this.label26 = new System.Windows.Forms.Label();
@@ -290,7 +290,7 @@ partial class StructureElementsForm
         this.groupBox1.Controls.Add(this.label34);
         this.groupBox1.Controls.Add(this.leixing);
         this.groupBox1.Controls.Add(this.label11);
-        this.groupBox1.Controls.Add(this.WidthCombo);
+        this.groupBox1.Controls.Add(this.kdt);
         this.groupBox1.Controls.Add(this.label12);
         this.groupBox1.Controls.Add(this.zdt);
         this.groupBox1.Controls.Add(this.label13);
@@ -314,9 +314,9 @@ partial class StructureElementsForm
         this.groupBox1.Controls.Add(this.label22);
         this.groupBox1.Controls.Add(this.mxt);
         this.groupBox1.Controls.Add(this.label23);
-        this.groupBox1.Controls.Add(this.HeightCombo);
+        this.groupBox1.Controls.Add(this.DovetailHeightCombo);
         this.groupBox1.Controls.Add(this.label24);
-        this.groupBox1.Controls.Add(this.HeightOneCombo);
+        this.groupBox1.Controls.Add(this.RectangularHeightCombo);
         this.groupBox1.Controls.Add(this.label25);
         this.groupBox1.Controls.Add(this.ValueCombo);
         this.groupBox1.Controls.Add(this.label26);
@@ -351,17 +351,17 @@ partial class StructureElementsForm
         this.label11.TabIndex = 5;
         this.label11.Text = "d0";
         this.label11.Visible = false;
-        // WidthCombo
-        this.WidthCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        this.WidthCombo.FormattingEnabled = true;
-        this.WidthCombo.Items.AddRange(new object[] {
+        // kdt
+        this.kdt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        this.kdt.FormattingEnabled = true;
+        this.kdt.Items.AddRange(new object[] {
                 "8", "10", "20", "40"});
-        this.WidthCombo.Location = new System.Drawing.Point(80, 40);
-        this.WidthCombo.Name = "WidthCombo";
-        this.WidthCombo.Size = new System.Drawing.Size(80, 20);
-        this.WidthCombo.TabIndex = 6;
-        this.WidthCombo.Visible = false;
-        this.WidthCombo.SelectedIndexChanged += new System.EventHandler(this.kdt_SelectedIndexChanged);
+        this.kdt.Location = new System.Drawing.Point(80, 40);
+        this.kdt.Name = "kdt";
+        this.kdt.Size = new System.Drawing.Size(80, 20);
+        this.kdt.TabIndex = 6;
+        this.kdt.Visible = false;
+        this.kdt.SelectedIndexChanged += new System.EventHandler(this.kdt_SelectedIndexChanged);
         // label12
         this.label12.AutoSize = true;
         this.label12.Location = new System.Drawing.Point(6, 43);
@@ -567,17 +567,17 @@ partial class StructureElementsForm
         this.label23.TabIndex = 29;
         this.label23.Text = "燕尾导轨H";
         this.label23.Visible = false;
-        // HeightCombo
-        this.HeightCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        this.HeightCombo.FormattingEnabled = true;
-        this.HeightCombo.Items.AddRange(new object[] {
+        // DovetailHeightCombo
+        this.DovetailHeightCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        this.DovetailHeightCombo.FormattingEnabled = true;
+        this.DovetailHeightCombo.Items.AddRange(new object[] {
                 "8", "10", "12", "16"});
-        this.HeightCombo.Location = new System.Drawing.Point(80, 66);
-        this.HeightCombo.Name = "HeightCombo";
-        this.HeightCombo.Size = new System.Drawing.Size(80, 20);
-        this.HeightCombo.TabIndex = 30;
-        this.HeightCombo.Visible = false;
-        this.HeightCombo.SelectedIndexChanged += new System.EventHandler(this.HeightCombo_SelectedIndexChanged);
+        this.DovetailHeightCombo.Location = new System.Drawing.Point(80, 66);
+        this.DovetailHeightCombo.Name = "DovetailHeightCombo";
+        this.DovetailHeightCombo.Size = new System.Drawing.Size(80, 20);
+        this.DovetailHeightCombo.TabIndex = 30;
+        this.DovetailHeightCombo.Visible = false;
+        this.DovetailHeightCombo.SelectedIndexChanged += new System.EventHandler(this.DovetailHeightCombo_SelectedIndexChanged);
         // label24
         this.label24.AutoSize = true;
         this.label24.Location = new System.Drawing.Point(6, 95);
@@ -585,17 +585,17 @@ partial class StructureElementsForm
         this.label24.TabIndex = 31;
         this.label24.Text = "矩形导轨H";
         this.label24.Visible = false;
-        // HeightOneCombo
-        this.HeightOneCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-        this.HeightOneCombo.FormattingEnabled = true;
-        this.HeightOneCombo.Items.AddRange(new object[] {
+        // RectangularHeightCombo
+        this.RectangularHeightCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+        this.RectangularHeightCombo.FormattingEnabled = true;
+        this.RectangularHeightCombo.Items.AddRange(new object[] {
                 "10", "12", "16", "20"});
-        this.HeightOneCombo.Location = new System.Drawing.Point(80, 92);
-        this.HeightOneCombo.Name = "HeightOneCombo";
-        this.HeightOneCombo.Size = new System.Drawing.Size(80, 20);
-        this.HeightOneCombo.TabIndex = 32;
-        this.HeightOneCombo.Visible = false;
-        this.HeightOneCombo.SelectedIndexChanged += new System.EventHandler(this.HeightOneCombo_SelectedIndexChanged);
+        this.RectangularHeightCombo.Location = new System.Drawing.Point(80, 92);
+        this.RectangularHeightCombo.Name = "RectangularHeightCombo";
+        this.RectangularHeightCombo.Size = new System.Drawing.Size(80, 20);
+        this.RectangularHeightCombo.TabIndex = 32;
+        this.RectangularHeightCombo.Visible = false;
+        this.RectangularHeightCombo.SelectedIndexChanged += new System.EventHandler(this.RectangularHeightCombo_SelectedIndexChanged);
         // label25
         this.label25.AutoSize = true;
         this.label25.Location = new System.Drawing.Point(6, 43);

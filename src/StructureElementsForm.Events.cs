@@ -40,7 +40,7 @@ partial class StructureElementsForm : Form
             // chosen feature never show under the new one.
             qingkong();
             HideMainControls();
-            WidthCombo.Visible = true;
+            kdt.Visible = true;
             label11.Visible = true;
             kmstt.Visible = true;
             kmtt.Visible = true;
@@ -401,8 +401,8 @@ partial class StructureElementsForm : Form
             qingkong();
             HideMainControls();
             mxt.Visible = true;
-            HeightCombo.Visible = true;
-            HeightOneCombo.Visible = true;
+            DovetailHeightCombo.Visible = true;
+            RectangularHeightCombo.Visible = true;
             label22.Visible = true;
             label23.Visible = true;
             label24.Visible = true;
@@ -446,7 +446,7 @@ partial class StructureElementsForm : Form
 
     }
     /// <summary>
-    /// Fills the hole retaining-ring groove fields for the d0 picked in WidthCombo. Only the first
+    /// Fills the hole retaining-ring groove fields for the d0 picked in kdt. Only the first
     /// matching row is used. When there is no match or the query returns null, the fields keep
     /// whatever they held before.
     /// </summary>
@@ -455,7 +455,7 @@ partial class StructureElementsForm : Form
         double d2, d2max, d2min, m, n, mmax, nmin;
         // Doubling single quotes keeps a quote typed in the combo from ending the SQL string
         // literal early.
-        string str = "select * from [Tolerance_孔挡圈] where [d0]=" + "'" + WidthCombo.Text.Replace("'", "''") + "'";//动态传值
+        string str = "select * from [Tolerance_孔挡圈] where [d0]=" + "'" + kdt.Text.Replace("'", "''") + "'";//动态传值
         DataTable dt = Database.DBTable(str);
         if (dt != null && dt.Rows.Count > 0)
         {
@@ -478,7 +478,7 @@ partial class StructureElementsForm : Form
             kd2stt.Text = d2max.ToString();
             kd2xtt.Text = d2min.ToString();
             kdtt.Text = "=" + (dt.Rows[0]["D"]).ToString();
-            kd0tt.Text = "=" + WidthCombo.Text;
+            kd0tt.Text = "=" + kdt.Text;
             kstt.Text = "=" + (dt.Rows[0]["S"]).ToString(); ;
             kbtt.Text = "=" + (dt.Rows[0]["b"]).ToString(); ;
             kd3tt.Text = "=" + (dt.Rows[0]["d3"]).ToString(); ;
@@ -933,13 +933,13 @@ partial class StructureElementsForm : Form
         }
     }
     /// <summary>
-    /// Fills the dovetail guide undercut fields for the height H picked in HeightCombo. Only the first matching row is
+    /// Fills the dovetail guide undercut fields for the height H picked in DovetailHeightCombo. Only the first matching row is
     /// used, and with no match the fields are left as they were.
     /// </summary>
-    void HeightCombo_SelectedIndexChanged(object sender, EventArgs e)
+    void DovetailHeightCombo_SelectedIndexChanged(object sender, EventArgs e)
     {
         string str = "select * from [Tolerance_燕尾导轨砂轮越程槽] where [H]=@p0";//动态传值
-        DataTable dt = Database.DBTable(str, HeightCombo.Text);
+        DataTable dt = Database.DBTable(str, DovetailHeightCombo.Text);
         if (dt != null && dt.Rows.Count > 0)
         {
             ywbtt.Text = "=" + dt.Rows[0]["ywb"].ToString();
@@ -949,13 +949,13 @@ partial class StructureElementsForm : Form
         }
     }
     /// <summary>
-    /// Fills the rectangular guide undercut fields for the height H picked in HeightOneCombo. Only the first matching row is
+    /// Fills the rectangular guide undercut fields for the height H picked in RectangularHeightCombo. Only the first matching row is
     /// used, and with no match the fields are left as they were.
     /// </summary>
-    void HeightOneCombo_SelectedIndexChanged(object sender, EventArgs e)
+    void RectangularHeightCombo_SelectedIndexChanged(object sender, EventArgs e)
     {
         string str = "select * from [Tolerance_矩形导轨砂轮越程槽] where [H]=@p0";//动态传值
-        DataTable dt = Database.DBTable(str, HeightOneCombo.Text);
+        DataTable dt = Database.DBTable(str, RectangularHeightCombo.Text);
         if (dt != null && dt.Rows.Count > 0)
         {
             jhmtt.Text = "=" + dt.Rows[0]["jhm"].ToString();

@@ -34,11 +34,11 @@ internal partial class StructureElementsForm : Form {
     private System.Windows.Forms.Label label11;
     private System.Windows.Forms.Label label34;
     /// <summary>
-    /// WidthCombo is one of the pickers that HideMainControls hides. The leixing picker declared
+    /// kdt is one of the pickers that HideMainControls hides. The leixing picker declared
     /// next to it is never hidden there, so it stays on screen when the other pickers are cleared
     /// away.
     /// </summary>
-    private System.Windows.Forms.ComboBox WidthCombo;
+    private System.Windows.Forms.ComboBox kdt;
     private System.Windows.Forms.ComboBox leixing;
     private System.Windows.Forms.Label kd2stt;
     private System.Windows.Forms.Label kd2xtt;
@@ -161,11 +161,11 @@ internal partial class StructureElementsForm : Form {
     private System.Windows.Forms.Label lt4tt;
     private System.Windows.Forms.Label ld24tt;
     private System.Windows.Forms.Label ld14tt;
-    private System.Windows.Forms.ComboBox HeightCombo;
+    private System.Windows.Forms.ComboBox DovetailHeightCombo;
     private System.Windows.Forms.ComboBox ValueCombo;
     private System.Windows.Forms.Label label23;
     private System.Windows.Forms.Label label25;
-    private System.Windows.Forms.ComboBox HeightOneCombo;
+    private System.Windows.Forms.ComboBox RectangularHeightCombo;
     private System.Windows.Forms.Label label24;
     private System.Windows.Forms.ComboBox ReinforcementCombo;
     private System.Windows.Forms.Label label26;
@@ -301,7 +301,7 @@ internal partial class StructureElementsForm : Form {
     /// needs visible again after this call.
     /// </summary>
     private void HideMainControls() {//清空控件
-        this.WidthCombo.Visible = false;
+        this.kdt.Visible = false;
         this.zdt.Visible = false;
         this.k60t.Visible = false;
         this.mt.Visible = false;
@@ -313,8 +313,8 @@ internal partial class StructureElementsForm : Form {
         this.lxt.Visible = false;
         this.clt.Visible = false;
         this.mxt.Visible = false;
-        this.HeightCombo.Visible = false;
-        this.HeightOneCombo.Visible = false;
+        this.DovetailHeightCombo.Visible = false;
+        this.RectangularHeightCombo.Visible = false;
         this.ValueCombo.Visible = false;
         this.ReinforcementCombo.Visible = false;
         this.DiameterCombo.Visible = false;

@@ -12,8 +12,8 @@ namespace Tolerance.Tests
     {
         private static readonly string[] Pickers =
         {
-            "WidthCombo", "zdt", "k60t", "mt", "ct", "ywt", "lwt", "ldt", "clmt", "lxt", "clt", "mxt",
-            "HeightCombo", "HeightOneCombo", "ValueCombo", "ReinforcementCombo", "DiameterCombo"
+            "kdt", "zdt", "k60t", "mt", "ct", "ywt", "lwt", "ldt", "clmt", "lxt", "clt", "mxt",
+            "DovetailHeightCombo", "RectangularHeightCombo", "ValueCombo", "ReinforcementCombo", "DiameterCombo"
         };
 
         private readonly StructureElementsForm form = Show(new StructureElementsForm());
@@ -34,7 +34,7 @@ namespace Tolerance.Tests
         }
 
         [Theory]
-        [InlineData("孔挡圈槽", "挡圈和轴|沟槽及孔径", "孔挡圈1", "WidthCombo", "kd3tt")]
+        [InlineData("孔挡圈槽", "挡圈和轴|沟槽及孔径", "孔挡圈1", "kdt", "kd3tt")]
         [InlineData("轴挡圈槽", "挡圈1|挡圈2|孔|轴径", "轴挡圈1", "zdt", "zd1maxtt")]
         [InlineData("60度中心孔", "A型 不带护锥中心孔|B型 带护锥中心孔|C型 带螺纹的中心孔|R型 弧形中心孔", "60度中心孔1", "k60t", "l260att")]
         [InlineData("滚花", "滚花", "滚花", "mt", "gh2htt")]
@@ -44,7 +44,7 @@ namespace Tolerance.Tests
         [InlineData("螺钉沉孔", "六角螺栓和六角螺母用沉孔(左)圆柱头用沉孔GB/T 70(右)|圆柱头用沉孔GB/T 6190、GB/T 6191、GB/T 65(左)沉头用沉孔(右)", "螺钉沉孔1", "ldt", "ld31tt")]
         [InlineData("滚人字齿轮", "滚人字齿轮", "滚人字齿轮", "clmt lxt", "grbtt")]
         [InlineData("插齿刀槽", "插齿刀槽", "插齿刀槽", "clt", "cchtt")]
-        [InlineData("砂轮越程槽", "磨圆|磨端面|磨圆及端面|燕尾导轨(左)矩形导轨(右)|平面导轨(左)V形导轨(右)", "砂轮越程槽1", "mxt HeightCombo HeightOneCombo", "hatt")]
+        [InlineData("砂轮越程槽", "磨圆|磨端面|磨圆及端面|燕尾导轨(左)矩形导轨(右)|平面导轨(左)V形导轨(右)", "砂轮越程槽1", "mxt DovetailHeightCombo RectangularHeightCombo", "hatt")]
         public void TypeSetsItsTabsPicturesPickersAndLabels(string type, string tabs, string picture, string pickers, string label)
         {
             Choose(form, "leixing", "砂轮越程槽");
@@ -60,7 +60,7 @@ namespace Tolerance.Tests
         public void HoleRingGrooveFillsItsLabelsFromTheRow()
         {
             Choose(form, "leixing", "孔挡圈槽");
-            Choose(form, "WidthCombo", "20");
+            Choose(form, "kdt", "20");
             Assert.Equal(new[] { "=20", "=21.5", "0.42", "-0.13", "=1", "0.04", "-0.07", "=2.8", "=10.3" },
                 Labels(form, "kd0tt kdtt kdmaxtt kdmintt kstt ksmaxtt ksmintt kbtt kd3tt").Select(s => s.Replace("+", "")));
             Assert.Equal(new[] { "=1.1", "0.14", "0", "=1.5", "=21", "0.13", "0" },
@@ -111,8 +111,8 @@ namespace Tolerance.Tests
         [InlineData("滚人字齿轮", "clmt lxt", "5 30", "滚人字齿轮", "m β", "grbbtt grhtt grbtt")]
         [InlineData("插齿刀槽", "clt", "2", "插齿刀槽", "m", "ccbtt ccrtt cchtt")]
         [InlineData("砂轮越程槽", "mxt", "1.6", "砂轮越程槽", "b1", "b1att ratt hatt rbtt hbtt b2btt hctt b1ctt rctt hdtt rdtt b1dtt rett b1ett hett hett2 b1ett2 hftt hftt2 rftt b2ftt b1ftt pmhtt pmbtt pmrtt vbtt vhtt vrtt")]
-        [InlineData("砂轮越程槽", "HeightCombo", "10", "燕尾导轨砂轮越程槽", "H", "ywbtt ywhmtt ywrtt ywhtt")]
-        [InlineData("砂轮越程槽", "HeightOneCombo", "12", "矩形导轨砂轮越程槽", "H", "jhmtt jhtt jbtt jrtt")]
+        [InlineData("砂轮越程槽", "DovetailHeightCombo", "10", "燕尾导轨砂轮越程槽", "H", "ywbtt ywhmtt ywrtt ywhtt")]
+        [InlineData("砂轮越程槽", "RectangularHeightCombo", "12", "矩形导轨砂轮越程槽", "H", "jhmtt jhtt jbtt jrtt")]
         public void SizeFillsEveryLabelThePickerServes(string type, string pickers, string sizes, string table, string keys, string labels)
         {
             Choose(form, "leixing", type);

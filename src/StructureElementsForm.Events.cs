@@ -551,18 +551,16 @@ partial class StructureElementsForm : Form
     /// </summary>
     void k60t_SelectedIndexChanged(object sender, EventArgs e)
     {
-        double da, r, rmin, dma, dmr, d, ta, tb, dmc, l_min, r_max, d1b, d2b, l2a, l2b, d3c, d1c, d2c, l1c, lc;
+        double da, rmin, dmr, d, ta, tb, l_min, r_max, d1b, d2b, l2a, l2b, d3c, d1c, d2c, l1c, lc;
         string ZZ;
         string str = "select * from [Tolerance_60度中心孔] where [规格]=" + "'" + k60t.Text.Replace("'", "''") + "'";//动态传值
         DataTable dt = Database.DBTable(str);
         if (dt != null && dt.Rows.Count > 0)
         {
             ZZ = dt.Rows[0]["Z"].ToString();
-            // The column d is read into r, and below dma, d and dmc are all set from it. The B, C
-            // and R tabs therefore all show the d column, while da holds the dma column for tab A.
-            // For example, a row with d = 2 and dma = 4.25 shows 4.25 on tab A and 2 on tabs B, C
-            // and R.
-            r = System.Convert.ToDouble(dt.Rows[0]["d"]);
+            // All four tabs show the d column, while da holds the dma column for tab A. For
+            // example, a row with d = 2 and dma = 4.25 shows 2 on every tab and 4.25 on tab A.
+            d = System.Convert.ToDouble(dt.Rows[0]["d"]);
             // Every numeric column used by any of the four types is converted here, whatever Z is.
             // A DBNull in any of them throws, even in a column the selected type does not show.
             da = System.Convert.ToDouble(dt.Rows[0]["dma"]);
@@ -582,10 +580,6 @@ partial class StructureElementsForm : Form
             lc = System.Convert.ToDouble(dt.Rows[0]["lc"]);
             l1c = System.Convert.ToDouble(dt.Rows[0]["l1c"]);
 
-            dma = r;
-            d = r;
-            dmc = r;
-
             // Each branch fills its own tab and blanks every other type's fields, so only the
             // selected type shows numbers. A Z value other than A, B, C or R changes nothing on
             // screen.
@@ -596,7 +590,7 @@ partial class StructureElementsForm : Form
                 tabControl1.SelectedTab = tabPage1;
                 t60att.Text = "=" + ta.ToString();
                 dm60att.Text = "=" + da.ToString();
-                d60att.Text = "=" + r.ToString();
+                d60att.Text = "=" + d.ToString();
                 l260att.Text = "=" + l2a.ToString();
                 d60btt.Text = "";
                 t60btt.Text = "";
@@ -619,7 +613,7 @@ partial class StructureElementsForm : Form
             else if (ZZ == "B")
             {
                 tabControl1.SelectedTab = tabPage2;
-                d60btt.Text = "=" + dma.ToString();
+                d60btt.Text = "=" + d.ToString();
                 t60btt.Text = "=" + tb.ToString();
                 l260btt.Text = "=" + l2b.ToString();
                 dm260btt.Text = "=" + d2b.ToString();
@@ -645,7 +639,7 @@ partial class StructureElementsForm : Form
             {
                 tabControl1.SelectedTab = tabPage3;
                 dm160ctt.Text = "=" + d1c.ToString();
-                d60ctt.Text = "=" + dmc.ToString();
+                d60ctt.Text = "=" + d.ToString();
                 dm360ctt.Text = "=" + d3c.ToString();
                 l160ctt.Text = "=" + l1c.ToString();
                 l60ctt.Text = "=" + lc.ToString();

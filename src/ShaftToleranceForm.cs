@@ -23,8 +23,8 @@ internal class ShaftToleranceForm : System.Windows.Forms.Form
     }
 
     string dbx = "0";
-    private double xx11 = 0d;
-    private double xx22 = 0d;
+    private double over220 = 0d;
+    private double lastOver220 = 0d;
 
     internal ShaftToleranceForm()
     {
@@ -601,18 +601,16 @@ internal class ShaftToleranceForm : System.Windows.Forms.Form
                         string yz2d3 = dt.Rows[0]["d3"].ToString();
                         string yz2lm3 = dt.Rows[0]["L3"].ToString();
 
-                        //把大于220和小于220的区别对待
-                        #region 把
-                        //大于220和小于220的区别对待
+                        #region 把大于220和小于220的区别对待
                         if (yz2d > 220)
                         {
-                            xx11 = 1;
+                            over220 = 1;
                         }
                         else if (yz2d <= 220)
                         {
-                            xx11 = 0;
+                            over220 = 0;
                         }
-                        if (xx11 != xx22)
+                        if (over220 != lastOver220)
                         {
                             if (yz2d > 220)
                             {
@@ -765,7 +763,7 @@ internal class ShaftToleranceForm : System.Windows.Forms.Form
                                     this.yz2lm3.Text = "";
                             }
                         }
-                        if (xx11 == xx22)
+                        if (over220 == lastOver220)
                         {
                             if (yz2d > 220)
                             {
@@ -831,7 +829,7 @@ internal class ShaftToleranceForm : System.Windows.Forms.Form
                                     this.yz2lm3.Text = "";
                             }
                         }
-                        xx22 = xx11;
+                        lastOver220 = over220;
                         #endregion
                     }
                 }

@@ -47,7 +47,7 @@ internal class ShaftToleranceForm : System.Windows.Forms.Form
     /// <summary>
     /// 窗体加载
     /// </summary>
-    internal void Z_zhou_Load(object sender, EventArgs e)
+    internal void ShaftToleranceForm_Load(object sender, EventArgs e)
     {
         pictureBox1.ImageLocation = AllData.RENLADORPath+ "Tolerance\\旋转电机圆柱形轴伸.gif";
         leixing.Text = "旋转电机圆柱形轴伸";
@@ -1607,7 +1607,7 @@ internal class ShaftToleranceForm : System.Windows.Forms.Form
     /// <summary>
     /// 是否为圆锥形轴伸大端处键槽深度
     /// </summary>
-    private void checkBox1_CheckedChanged(object sender, EventArgs e)
+    private void ddcc_CheckedChanged(object sender, EventArgs e)
     {
         if (ddcc.Checked)
         {
@@ -2205,7 +2205,7 @@ internal class ShaftToleranceForm : System.Windows.Forms.Form
         this.ddcc.TabIndex = 55;
         this.ddcc.Text = "圆锥形轴伸大端处键槽尺寸";
         this.ddcc.UseVisualStyleBackColor = true;
-        this.ddcc.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+        this.ddcc.CheckedChanged += new System.EventHandler(this.ddcc_CheckedChanged);
         // button3
         this.button3.Location = new System.Drawing.Point(130, 310);
         this.button3.Name = "button3";
@@ -3103,7 +3103,7 @@ internal class ShaftToleranceForm : System.Windows.Forms.Form
         this.Controls.Add(this.panel1);
         this.Name = "ShaftToleranceForm";
         this.Text = "轴伸公差";
-        this.Load += new System.EventHandler(this.Z_zhou_Load);
+        this.Load += new System.EventHandler(this.ShaftToleranceForm_Load);
         this.panel1.ResumeLayout(false);
         this.groupBox1.ResumeLayout(false);
         this.groupBox1.PerformLayout();

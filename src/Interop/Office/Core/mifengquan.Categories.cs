@@ -17,7 +17,7 @@ namespace Interop.Office.Core
 		/// <summary>
 		/// 密封件变化: 列出其分类, 选第一个
 		/// </summary>
-		private void comboBox1_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void leixing_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			fenlei.Items.Clear();
 			if (leixing.Text == "O型橡胶密封圈")

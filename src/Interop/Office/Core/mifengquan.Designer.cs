@@ -326,7 +326,7 @@ namespace Interop.Office.Core
 			this.leixing.Name = "leixing";
 			this.leixing.Size = new System.Drawing.Size(174, 20);
 			this.leixing.TabIndex = 1;
-			this.leixing.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+			this.leixing.SelectedIndexChanged += new System.EventHandler(this.leixing_SelectedIndexChanged);
 			// 
 			// fenlei
 			// 
@@ -377,7 +377,7 @@ namespace Interop.Office.Core
 			this.neijing.Name = "neijing";
 			this.neijing.Size = new System.Drawing.Size(68, 20);
 			this.neijing.TabIndex = 1;
-			this.neijing.SelectedIndexChanged += new System.EventHandler(this.neijing_TextChanged);
+			this.neijing.SelectedIndexChanged += new System.EventHandler(this.neijing_SelectedIndexChanged);
 			// 
 			// panel1
 			// 

@@ -44,12 +44,11 @@ namespace Interop.Office.Core
         }
 
         /// <summary>
-        /// Runs on every keystroke in neijing, so each partial value typed on the way to the full
-        /// diameter triggers a lookup. If there is no match, the fields keep whatever an earlier,
-        /// longer match wrote into them. The table depends on SealTypeName and the column on
-        /// DimensionColumn, so both must name a real table and column before the user can type.
+        /// Runs when a diameter is chosen in neijing. If there is no match, the fields keep whatever
+        /// an earlier match wrote into them. The table depends on SealTypeName and the column on
+        /// DimensionColumn, so both must name a real table and column before the user can choose.
         /// </summary>
-        private void neijing_TextChanged(object sender, EventArgs e)
+        private void neijing_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Doubling each single quote keeps a typed apostrophe inside the SQL string literal.
             // For example, 2'5 becomes '2''5'. The match is on text, so "25" and "25.0" are
